@@ -12,6 +12,9 @@ using Telerik.Web.UI;
 public partial class View_Page_ResourceManage_IPPool : System.Web.UI.Page
 {
     protected System.Web.UI.WebControls.Panel AdminDetailPanel;
+    protected Telerik.Web.UI.RadGrid IPPoolGrid;
+    private IPPoolController pController = new IPPoolController();
+    private string[] pCollection;
 
     protected new System.Web.Profile.DefaultProfile Profile
     {

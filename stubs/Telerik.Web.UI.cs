@@ -1,0 +1,21 @@
+// Stands in for Telerik.Web.UI, which no registry serves.
+using System;
+
+namespace Telerik.Web.UI
+{
+    public class RadGrid : System.Web.UI.WebControls.GridView
+    {
+        public void Rebind()
+        {
+            DataBind();
+        }
+    }
+
+    public class GridNeedDataSourceEventArgs : EventArgs
+    {
+    }
+
+    public class GridCommandEventArgs : EventArgs
+    {
+    }
+}
