@@ -5,8 +5,11 @@ namespace Telerik.Web.UI
 {
     public class RadGrid : System.Web.UI.WebControls.GridView
     {
+        public event EventHandler<GridNeedDataSourceEventArgs> NeedDataSource;
+
         public void Rebind()
         {
+            NeedDataSource?.Invoke(this, new GridNeedDataSourceEventArgs());
             DataBind();
         }
     }

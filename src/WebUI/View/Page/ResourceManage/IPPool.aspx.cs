@@ -42,7 +42,6 @@ public partial class View_Page_ResourceManage_IPPool : System.Web.UI.Page
     protected void IPPoolGrid_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
         IPPoolGrid.DataSource = pCollection;
-        IPPoolGrid.Rebind();
     }
 
     protected void IPPoolGrid_DeleteCommand(object sender, GridCommandEventArgs e)
