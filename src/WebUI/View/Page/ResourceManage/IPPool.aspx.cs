@@ -16,7 +16,7 @@ public partial class View_Page_ResourceManage_IPPool : System.Web.UI.Page
     private IPPoolController pController = new IPPoolController();
     private string[] pCollection;
 
-    protected new System.Web.Profile.DefaultProfile Profile
+    protected System.Web.Profile.DefaultProfile Profile
     {
         get
         {
@@ -24,7 +24,7 @@ public partial class View_Page_ResourceManage_IPPool : System.Web.UI.Page
         }
     }
 
-    protected new System.Web.HttpApplication ApplicationInstance
+    protected System.Web.HttpApplication ApplicationInstance
     {
         get
         {
